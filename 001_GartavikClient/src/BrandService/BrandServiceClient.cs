@@ -109,7 +109,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.Generic.List<Gartavik.Client.BrandService.Brand> Gartavik.Client.BrandService.IBrandService.EndGetBrands(System.IAsyncResult result) {
+        System.Collections.Generic.List<Gartavik.Model.Brand> Gartavik.Client.BrandService.IBrandService.EndGetBrands(System.IAsyncResult result) {
             return base.Channel.EndGetBrands(result);
         }
         
@@ -118,7 +118,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         private object[] OnEndGetBrands(System.IAsyncResult result) {
-            System.Collections.Generic.List<Gartavik.Client.BrandService.Brand> retVal = ((Gartavik.Client.BrandService.IBrandService)(this)).EndGetBrands(result);
+            System.Collections.Generic.List<Gartavik.Model.Brand> retVal = ((Gartavik.Client.BrandService.IBrandService)(this)).EndGetBrands(result);
             return new object[] {
                     retVal};
         }
@@ -153,7 +153,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Gartavik.Client.BrandService.Brand Gartavik.Client.BrandService.IBrandService.EndGetBrand(System.IAsyncResult result) {
+        Gartavik.Model.Brand Gartavik.Client.BrandService.IBrandService.EndGetBrand(System.IAsyncResult result) {
             return base.Channel.EndGetBrand(result);
         }
         
@@ -163,7 +163,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         private object[] OnEndGetBrand(System.IAsyncResult result) {
-            Gartavik.Client.BrandService.Brand retVal = ((Gartavik.Client.BrandService.IBrandService)(this)).EndGetBrand(result);
+            Gartavik.Model.Brand retVal = ((Gartavik.Client.BrandService.IBrandService)(this)).EndGetBrand(result);
             return new object[] {
                     retVal};
         }
@@ -194,7 +194,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginSaveBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginSaveBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveBrand(brand, callback, asyncState);
         }
         
@@ -204,7 +204,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         private System.IAsyncResult OnBeginSaveBrand(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Gartavik.Client.BrandService.Brand brand = ((Gartavik.Client.BrandService.Brand)(inValues[0]));
+            Gartavik.Model.Brand brand = ((Gartavik.Model.Brand)(inValues[0]));
             return ((Gartavik.Client.BrandService.IBrandService)(this)).BeginSaveBrand(brand, callback, asyncState);
         }
         
@@ -221,11 +221,11 @@ namespace Gartavik.Client.BrandService {
             }
         }
         
-        public void SaveBrandAsync(Gartavik.Client.BrandService.Brand brand) {
+        public void SaveBrandAsync(Gartavik.Model.Brand brand) {
             this.SaveBrandAsync(brand, null);
         }
         
-        public void SaveBrandAsync(Gartavik.Client.BrandService.Brand brand, object userState) {
+        public void SaveBrandAsync(Gartavik.Model.Brand brand, object userState) {
             if ((this.onBeginSaveBrandDelegate == null)) {
                 this.onBeginSaveBrandDelegate = new System.ServiceModel.ClientBase<Gartavik.Client.BrandService.IBrandService>.BeginOperationDelegate(this.OnBeginSaveBrand);
             }
@@ -240,7 +240,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginAddBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginAddBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddBrand(brand, callback, asyncState);
         }
         
@@ -250,7 +250,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         private System.IAsyncResult OnBeginAddBrand(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Gartavik.Client.BrandService.Brand brand = ((Gartavik.Client.BrandService.Brand)(inValues[0]));
+            Gartavik.Model.Brand brand = ((Gartavik.Model.Brand)(inValues[0]));
             return ((Gartavik.Client.BrandService.IBrandService)(this)).BeginAddBrand(brand, callback, asyncState);
         }
         
@@ -267,11 +267,11 @@ namespace Gartavik.Client.BrandService {
             }
         }
         
-        public void AddBrandAsync(Gartavik.Client.BrandService.Brand brand) {
+        public void AddBrandAsync(Gartavik.Model.Brand brand) {
             this.AddBrandAsync(brand, null);
         }
         
-        public void AddBrandAsync(Gartavik.Client.BrandService.Brand brand, object userState) {
+        public void AddBrandAsync(Gartavik.Model.Brand brand, object userState) {
             if ((this.onBeginAddBrandDelegate == null)) {
                 this.onBeginAddBrandDelegate = new System.ServiceModel.ClientBase<Gartavik.Client.BrandService.IBrandService>.BeginOperationDelegate(this.OnBeginAddBrand);
             }
@@ -286,7 +286,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginDeleteBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult Gartavik.Client.BrandService.IBrandService.BeginDeleteBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteBrand(brand, callback, asyncState);
         }
         
@@ -296,7 +296,7 @@ namespace Gartavik.Client.BrandService {
         }
         
         private System.IAsyncResult OnBeginDeleteBrand(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Gartavik.Client.BrandService.Brand brand = ((Gartavik.Client.BrandService.Brand)(inValues[0]));
+            Gartavik.Model.Brand brand = ((Gartavik.Model.Brand)(inValues[0]));
             return ((Gartavik.Client.BrandService.IBrandService)(this)).BeginDeleteBrand(brand, callback, asyncState);
         }
         
@@ -313,11 +313,11 @@ namespace Gartavik.Client.BrandService {
             }
         }
         
-        public void DeleteBrandAsync(Gartavik.Client.BrandService.Brand brand) {
+        public void DeleteBrandAsync(Gartavik.Model.Brand brand) {
             this.DeleteBrandAsync(brand, null);
         }
         
-        public void DeleteBrandAsync(Gartavik.Client.BrandService.Brand brand, object userState) {
+        public void DeleteBrandAsync(Gartavik.Model.Brand brand, object userState) {
             if ((this.onBeginDeleteBrandDelegate == null)) {
                 this.onBeginDeleteBrandDelegate = new System.ServiceModel.ClientBase<Gartavik.Client.BrandService.IBrandService>.BeginOperationDelegate(this.OnBeginDeleteBrand);
             }
@@ -413,9 +413,9 @@ namespace Gartavik.Client.BrandService {
                 return _result;
             }
             
-            public System.Collections.Generic.List<Gartavik.Client.BrandService.Brand> EndGetBrands(System.IAsyncResult result) {
+            public System.Collections.Generic.List<Gartavik.Model.Brand> EndGetBrands(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.Generic.List<Gartavik.Client.BrandService.Brand> _result = ((System.Collections.Generic.List<Gartavik.Client.BrandService.Brand>)(base.EndInvoke("GetBrands", _args, result)));
+                System.Collections.Generic.List<Gartavik.Model.Brand> _result = ((System.Collections.Generic.List<Gartavik.Model.Brand>)(base.EndInvoke("GetBrands", _args, result)));
                 return _result;
             }
             
@@ -426,13 +426,13 @@ namespace Gartavik.Client.BrandService {
                 return _result;
             }
             
-            public Gartavik.Client.BrandService.Brand EndGetBrand(System.IAsyncResult result) {
+            public Gartavik.Model.Brand EndGetBrand(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                Gartavik.Client.BrandService.Brand _result = ((Gartavik.Client.BrandService.Brand)(base.EndInvoke("GetBrand", _args, result)));
+                Gartavik.Model.Brand _result = ((Gartavik.Model.Brand)(base.EndInvoke("GetBrand", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = brand;
                 System.IAsyncResult _result = base.BeginInvoke("SaveBrand", _args, callback, asyncState);
@@ -445,7 +445,7 @@ namespace Gartavik.Client.BrandService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginAddBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginAddBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = brand;
                 System.IAsyncResult _result = base.BeginInvoke("AddBrand", _args, callback, asyncState);
@@ -458,7 +458,7 @@ namespace Gartavik.Client.BrandService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginDeleteBrand(Gartavik.Client.BrandService.Brand brand, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeleteBrand(Gartavik.Model.Brand brand, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = brand;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteBrand", _args, callback, asyncState);

@@ -1,4 +1,5 @@
 namespace Gartavik.Client.ShopService {
+    using Gartavik.Model;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ShopServiceClient : System.ServiceModel.ClientBase<IShopService>, IShopService {

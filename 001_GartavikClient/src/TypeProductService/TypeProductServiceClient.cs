@@ -1,4 +1,5 @@
 namespace Gartavik.Client.TypeProductService {
+    using Gartavik.Model;
     using System;
     
     

@@ -1,0 +1,10 @@
+namespace Gartavik.Model
+{
+    public enum ObjectState
+    {
+        Unchanged,
+        Added,
+        Modified,
+        Deleted
+    }
+}
