@@ -101,7 +101,8 @@ namespace Gartavik.Server
             return this.Brands.Put(this.Accept(brand));
         }
 
-        // New products get their IDs; the brand and its products are stored Unchanged.
+        // New products get their IDs; the brand and its products are stored Unchanged, with no
+        // recorded additions or removals.
         private Brand Accept(Brand brand)
         {
             foreach (Product product in brand.Product)
@@ -113,6 +114,8 @@ namespace Gartavik.Server
                 product.ChangeTracker.State = ObjectState.Unchanged;
             }
             brand.ChangeTracker.State = ObjectState.Unchanged;
+            brand.ChangeTracker.ObjectsAddedToCollectionProperties.Clear();
+            brand.ChangeTracker.ObjectsRemovedFromCollectionProperties.Clear();
             return brand;
         }
     }

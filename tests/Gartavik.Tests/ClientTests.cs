@@ -77,8 +77,12 @@ public class ClientTests : IClassFixture<StandInServer>
         Assert.NotEqual(0, read.Product[0].ID);
         Assert.Same(read, read.Product[0].Brand);
         read.Name = "Acme Ltd";
+        read.Product.Add(new Product { Name = "Hammer" });
         Assert.Equal(1, Wait<SaveBrandCompletedEventArgs>(h => client.SaveBrandCompleted += h, () => client.SaveBrandAsync(read)).Result);
-        Assert.Equal("Acme Ltd", Wait<GetBrandCompletedEventArgs>(h => client.GetBrandCompleted += h, () => client.GetBrandAsync(id)).Result.Name);
+        var saved = Wait<GetBrandCompletedEventArgs>(h => client.GetBrandCompleted += h, () => client.GetBrandAsync(id)).Result;
+        Assert.Equal("Acme Ltd", saved.Name);
+        Assert.Equal(2, saved.Product.Count);
+        Assert.Empty(saved.ChangeTracker.ObjectsAddedToCollectionProperties);
         Assert.Equal(1, Wait<DeleteBrandCompletedEventArgs>(h => client.DeleteBrandCompleted += h, () => client.DeleteBrandAsync(read)).Result);
         Assert.Null(Wait<GetBrandCompletedEventArgs>(h => client.GetBrandCompleted += h, () => client.GetBrandAsync(id)).Result);
         Assert.Equal(0, Wait<DeleteBrandCompletedEventArgs>(h => client.DeleteBrandCompleted += h, () => client.DeleteBrandAsync(read)).Result);
